@@ -15,7 +15,7 @@ namespace Notes
         ListaNote leNoteScadute = new ListaNote();
         String percorsoEseguibile = Application.ExecutablePath;
         String nomeDatabase = @"data\notes.arc";
-        String mailSettingsDB = @"data\emailsettings.arc";
+        internal String mailSettingsDB = @"data\emailsettings.arc";
         bool startup;
 
         private System.ComponentModel.IContainer components;
@@ -50,8 +50,8 @@ namespace Notes
             // LOAD SAVED NOTES
             try
             {
-                nomeDatabase = percorsoEseguibile.Substring(0, percorsoEseguibile.LastIndexOf(@"\")) + @"\data\notes.arc";
-                mailSettingsDB = percorsoEseguibile.Substring(0, percorsoEseguibile.LastIndexOf(@"\")) + @"\data\emailsettings.arc";
+                nomeDatabase = System.IO.Path.GetDirectoryName(percorsoEseguibile) + @"\data\notes.arc";
+                mailSettingsDB = System.IO.Path.GetDirectoryName(percorsoEseguibile) + @"\data\emailsettings.arc";
                 this.notifyIcon1.ShowBalloonTip(100, "Sticky Notes", "This program runs iconized,\nright click on icon to add a note", ToolTipIcon.Info);
                 this.notifyIcon1.Visible = true;
                 this.Opacity = 0;
@@ -412,7 +412,7 @@ namespace Notes
                     {
                         DateTime prom = f._OrarioPromemoria;
                         TimeSpan t = prom - DateTime.Now;
-                        if (t.Milliseconds < 0)
+                        if (t.TotalMilliseconds < 0)
                         {
                             leNoteScadute.AggiungiNota(f.unaNota);
                         }

@@ -40,6 +40,8 @@ namespace Notes
             this.label1 = new System.Windows.Forms.Label();
             this.btnPostponi = new System.Windows.Forms.Button();
             this.dtOrarioPromemoria = new System.Windows.Forms.DateTimePicker();
+            this.btnDeleteAllReminders = new System.Windows.Forms.Button();
+            this.button1 = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.myGridView)).BeginInit();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
@@ -160,11 +162,33 @@ namespace Notes
             this.dtOrarioPromemoria.Size = new System.Drawing.Size(134, 20);
             this.dtOrarioPromemoria.TabIndex = 8;
             // 
+            // btnDeleteAllReminders
+            // 
+            this.btnDeleteAllReminders.Location = new System.Drawing.Point(358, 52);
+            this.btnDeleteAllReminders.Name = "btnDeleteAllReminders";
+            this.btnDeleteAllReminders.Size = new System.Drawing.Size(171, 23);
+            this.btnDeleteAllReminders.TabIndex = 6;
+            this.btnDeleteAllReminders.Text = "Delete all reminders";
+            this.btnDeleteAllReminders.UseVisualStyleBackColor = true;
+            this.btnDeleteAllReminders.Click += new System.EventHandler(this.btnDeleteAllReminders_Click);
+            // 
+            // button1
+            // 
+            this.button1.Location = new System.Drawing.Point(454, 176);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(75, 23);
+            this.button1.TabIndex = 9;
+            this.button1.Text = "Close";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
             // reminder
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(538, 173);
+            this.ClientSize = new System.Drawing.Size(538, 205);
+            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnDeleteAllReminders);
             this.Controls.Add(this.dtOrarioPromemoria);
             this.Controls.Add(this.btnPostponi);
             this.Controls.Add(this.label1);
@@ -198,5 +222,7 @@ namespace Notes
         private System.Windows.Forms.DataGridViewButtonColumn DeleteReminder;
         private System.Windows.Forms.Button btnPostponi;
         private System.Windows.Forms.DateTimePicker dtOrarioPromemoria;
+        private System.Windows.Forms.Button btnDeleteAllReminders;
+        private System.Windows.Forms.Button button1;
     }
 }
