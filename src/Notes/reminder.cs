@@ -84,7 +84,7 @@ namespace Notes
                 // Play loads and plays the file on another thread. The relative path is resolved
                 // against the current working directory.
                 SoundPlayer audio = new SoundPlayer();
-                audio.SoundLocation = @"sounds\red_alert.wav";
+                audio.SoundLocation = System.IO.Path.Combine("sounds", "red_alert.wav");
                 // A missing or unreadable sound file throws here. The empty catch lets the window
                 // open silently instead.
                 audio.Play();
