@@ -17,8 +17,7 @@ namespace Notes.Tests
 
         public EmailTests()
         {
-            foreach (string f in Directory.GetFiles(Path.Combine(maildir, "new")).Concat(Directory.GetFiles(Path.Combine(maildir, "cur"))))
-                File.Delete(f);
+            foreach (string f in Mails()) File.Delete(f);
         }
 
         static void Mail(string subject, string body)
@@ -28,9 +27,10 @@ namespace Notes.Tests
                 "\r\nDate: Fri, 18 Dec 2026 10:00:00 +0000\r\n\r\n" + body + "\r\n");
         }
 
-        static int MailsLeft()
+        /// <summary>The mails on the server: new ones and those already seen.</summary>
+        static string[] Mails()
         {
-            return Directory.GetFiles(Path.Combine(maildir, "new")).Length + Directory.GetFiles(Path.Combine(maildir, "cur")).Length;
+            return Directory.GetFiles(Path.Combine(maildir, "new")).Concat(Directory.GetFiles(Path.Combine(maildir, "cur"))).ToArray();
         }
 
         static frmEmailSettings OpenSettings(main m)
@@ -94,7 +94,7 @@ namespace Notes.Tests
                 }
                 Assert.Equal(new[] { "call|call Bob\r\nat five\r\n", "milk|buy milk\r\n" },
                     Ui.Owned<frmNote>(m).Select(f => f.unaNota.Oggetto + "|" + f.unaNota.Testo).OrderBy(s => s));
-                Assert.Equal(1, MailsLeft());
+                Assert.Single(Mails());
                 Ui.Exit(m);
 
                 Mail("NOTE: at start", "imported by itself");
@@ -121,7 +121,7 @@ namespace Notes.Tests
                     Ui.Click(m, "emailImportToolStripMenuItem");
                     Assert.Equal(new[] { "Unable to connect" }, boxes.Texts);
                 }
-                Assert.Equal(1, MailsLeft());
+                Assert.Single(Mails());
                 m.Close();
             });
         }
