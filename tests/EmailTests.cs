@@ -22,7 +22,7 @@ namespace Notes.Tests
 
         static void Mail(string subject, string body)
         {
-            File.WriteAllText(Path.Combine(maildir, "new", Guid.NewGuid().ToString("N")),
+            File.WriteAllText(Path.Combine(maildir, "new", DateTime.Now.Ticks + "." + Guid.NewGuid().ToString("N")),
                 "From: someone@example.org\r\nTo: " + user + "\r\nSubject: " + subject +
                 "\r\nDate: Fri, 18 Dec 2026 10:00:00 +0000\r\n\r\n" + body + "\r\n");
         }
@@ -104,6 +104,26 @@ namespace Notes.Tests
                     Assert.Equal(new[] { "1 note imported" }, boxes.Texts);
                 }
                 Assert.Equal(3, Ui.Owned<frmNote>(m).Count);
+                m.Close();
+            });
+        }
+
+        [Fact]
+        public void Import_StoppedByAMailThatIsNoMessage_StillDeletesTheMailsImportedBefore()
+        {
+            Ui.Run(() =>
+            {
+                main m = Ui.Start(Ui.NewFolder());
+                SaveSettings(m, password, true);
+                Mail("NOTE: milk", "buy milk");
+                File.WriteAllText(Path.Combine(maildir, "new", DateTime.Now.Ticks + ".bad"), "no headers\r\n");
+                using (Boxes boxes = new Boxes())
+                {
+                    Ui.Click(m, "emailImportToolStripMenuItem");
+                    Assert.Equal(new[] { "Unable to connect" }, boxes.Texts);
+                }
+                Assert.Single(Ui.Owned<frmNote>(m));
+                Assert.EndsWith(".bad", Assert.Single(Mails()).Split(':')[0]);
                 m.Close();
             });
         }

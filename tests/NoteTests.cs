@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -34,6 +35,18 @@ namespace Notes.Tests
 
                 m = Ui.Start(dir);
                 Assert.Empty(Ui.Owned<frmNote>(m));
+                m.Close();
+            });
+        }
+
+        [Fact]
+        public void NewNote_AfterADeletedOne_TakesAnIdOfItsOwn()
+        {
+            Ui.Run(() =>
+            {
+                main m = Ui.Start(Ui.NewFolder(), Ui.Note(2, "two", false, DateTime.MaxValue));
+                Ui.Click(m, "newNoteToolStripMenuItem");
+                Assert.Equal(new[] { 2, 3 }, Ui.Owned<frmNote>(m).Select(f => f._ID).OrderBy(id => id));
                 m.Close();
             });
         }

@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using Xunit;
 
 namespace Notes.Tests
@@ -17,15 +20,23 @@ namespace Notes.Tests
         }
 
         [Fact]
-        public void MainLoadsTheNotesSavedInDataBesideTheExecutable()
+        public void MainLoadsTheNotesSavedInDataBesideTheExecutable_AlsoThoseAfterAnEntryThatIsNoNote()
         {
             Ui.Run(() =>
             {
+                string dir = Ui.NewFolder();
+                using (FileStream s = File.Create(Path.Combine(dir, "data", "notes.arc")))
+                {
+                    BinaryFormatter f = new BinaryFormatter();
+                    f.Serialize(s, Ui.Note(1, "saved", false, DateTime.MaxValue));
+                    f.Serialize(s, "no note");
+                    f.Serialize(s, Ui.Note(2, "after", false, DateTime.MaxValue));
+                }
                 using (Boxes boxes = new Boxes())
                 {
-                    main m = Ui.Start(Ui.NewFolder(), Ui.Note(1, "saved", false, DateTime.MaxValue));
+                    main m = Ui.Start(dir);
                     Assert.Empty(boxes.Texts);
-                    Assert.Equal("saved", Assert.Single(Ui.Owned<frmNote>(m)).unaNota.Oggetto);
+                    Assert.Equal(new[] { "saved", "after" }, Ui.Owned<frmNote>(m).OrderBy(f => f._ID).Select(f => f.unaNota.Oggetto));
                     m.Close();
                 }
             });

@@ -151,12 +151,25 @@ namespace Notes
         }
 
 
+        /// <summary>
+        /// l'ID dopo il piu' alto delle note, che una nota nuova non ripete anche dopo una nota chiusa
+        /// </summary>
+        private int NuovoID()
+        {
+            int id = 0;
+            for (int i = 0; i < leNote.NumeroNote(); i++)
+            {
+                id = Math.Max(id, leNote.SingolaNota(i).ID);
+            }
+            return id + 1;
+        }
+
         public void buildNewNotes(Nota ndata)
         {
             if (ndata == null)
             {
                 ndata = null;
-                ndata = new Nota(leNote.NumeroNote() + 1, 0, 0, 200, 300, "Subject here...", "Note here...",
+                ndata = new Nota(NuovoID(), 0, 0, 200, 300, "Subject here...", "Note here...",
                     DateTime.Now, Color.FromArgb(255, 255, 192), Color.FromKnownColor(KnownColor.RoyalBlue), 1.0, false, DateTime.MaxValue);
             }
             frmNote frm = new frmNote(ndata);
@@ -218,6 +231,7 @@ namespace Notes
                     if (frm is frmNote)
                     {
                         frmNote f = (frmNote)frm;
+                        leNote.AggiungiNota(f.unaNota);
                         f.Activate();
                     }
                 }
@@ -338,60 +352,67 @@ namespace Notes
             c.ReadTimeout = 6000;
             c.Connect();
 
-            int totalSizeOfEmails; int totalEmails;
-            c.GetMailboxStats(out totalEmails, out totalSizeOfEmails);
-
-            List<int> lstEmailIds;
-            c.GetEmailIdList(out lstEmailIds);
-
-            List<Pop3.EmailUid> lstEmailUids;
-            c.GetUniqueEmailIdList(out lstEmailUids);
-            int top = 10;
-            int left = 10;
-            int i = 0;
-
-            foreach (int item in lstEmailIds)
+            try
             {
-                int emailSize = c.GetEmailSize(item);
+                int totalSizeOfEmails; int totalEmails;
+                c.GetMailboxStats(out totalEmails, out totalSizeOfEmails);
 
-                string emailSource;
-                c.GetRawEmail(item, out emailSource);
+                List<int> lstEmailIds;
+                c.GetEmailIdList(out lstEmailIds);
 
-                // read email with waspmessage class
-                waspMessage msg = new waspMessage();
-                if (msg.GetSubject(emailSource).Trim().StartsWith(settings.SubjectStart))
+                List<Pop3.EmailUid> lstEmailUids;
+                c.GetUniqueEmailIdList(out lstEmailUids);
+                int top = 10;
+                int left = 10;
+                int i = 0;
+
+                foreach (int item in lstEmailIds)
                 {
-                    StringBuilder body = new StringBuilder();
-                    String[] v = msg.GetBody(emailSource).Replace("\r\n", "~").Split('~');
-                    for (int t = 0; t < v.Length; t++)
-                    {
-                        if (v[t].Trim() != "")
-                        {
-                            body.Append(v[t] + "\r\n");
-                        }
+                    int emailSize = c.GetEmailSize(item);
 
-                    }
-                    Nota bimp = new Nota(leNote.NumeroNote() + 1, left, top, 200, 300,
-                        msg.GetSubject(emailSource).Replace(settings.SubjectStart, "").Trim(), body.ToString(),
-                       Convert.ToDateTime(msg.GetDate(emailSource)), Color.FromArgb(255, 255, 192), Color.FromKnownColor(KnownColor.RoyalBlue), 1.0, false, DateTime.MaxValue);
-                    buildNewNotes(bimp);
-                    i++;
-                    numImported++;
-                    if (i < 6)
+                    string emailSource;
+                    c.GetRawEmail(item, out emailSource);
+
+                    // read email with waspmessage class
+                    waspMessage msg = new waspMessage();
+                    if (msg.GetSubject(emailSource).Trim().StartsWith(settings.SubjectStart))
                     {
-                        top = top + 60;
+                        StringBuilder body = new StringBuilder();
+                        String[] v = msg.GetBody(emailSource).Replace("\r\n", "~").Split('~');
+                        for (int t = 0; t < v.Length; t++)
+                        {
+                            if (v[t].Trim() != "")
+                            {
+                                body.Append(v[t] + "\r\n");
+                            }
+
+                        }
+                        Nota bimp = new Nota(NuovoID(), left, top, 200, 300,
+                            msg.GetSubject(emailSource).Replace(settings.SubjectStart, "").Trim(), body.ToString(),
+                           Convert.ToDateTime(msg.GetDate(emailSource)), Color.FromArgb(255, 255, 192), Color.FromKnownColor(KnownColor.RoyalBlue), 1.0, false, DateTime.MaxValue);
+                        buildNewNotes(bimp);
+                        i++;
+                        numImported++;
+                        if (i < 6)
+                        {
+                            top = top + 60;
+                        }
+                        else
+                        {
+                            left = left + 60;
+                            top = 10;
+                            i = 0;
+                        }
+                        c.DeleteEmail(item);
                     }
-                    else
-                    {
-                        left = left + 60;
-                        top = 10;
-                        i = 0;
-                    }
-                    c.DeleteEmail(item);
-                }
                 
+                }
             }
-            c.Disconnect();
+            finally
+            {
+                // QUIT also when a mail fails, so that the server deletes the mails already imported
+                c.Disconnect();
+            }
         }
 
         private void timer1_Tick(object sender, EventArgs e)

@@ -151,9 +151,8 @@ namespace Notes
         }
 
         /// <summary>
-        /// Matches every open note window against every note in leNoteScadute, not against the grid
-        /// rows. Notes already cleared one by one are therefore set to the same cleared values
-        /// again.
+        /// Matches every open note window against the rows still in the grid, so a note already
+        /// cleared or postponed one by one keeps what it has now. On No nothing changes.
         /// </summary>
         private void btnDeleteAllReminders_Click(object sender, EventArgs e)
         {
@@ -168,9 +167,9 @@ namespace Notes
                         //pertanto dev'essere richiamato per le sole note frm
                         if (fA is frmNote)
                         {
-                            for (int k = 0; k < leNoteScadute.NumeroNote(); k++)
+                            foreach (DataGridViewRow dgvR in myGridView.Rows)
                             {
-                                if (leNoteScadute.SingolaNota(k).ID == ((frmNote)fA)._ID)
+                                if (Convert.ToInt32(dgvR.Cells["ID"].Value.ToString()) == ((frmNote)fA)._ID)
                                 {
                                     ((frmNote)fA)._Promemoria = false;
                                     ((frmNote)fA)._OrarioPromemoria = DateTime.MaxValue;
@@ -179,19 +178,19 @@ namespace Notes
                             }
                         }
                     }
-                }
-                //rimuovo la row dalla gridview dei promemoria
-                try
-                {
-                    // Rows are removed from the last index down to zero, so each RemoveAt leaves
-                    // the indices still to visit unchanged.
-                    for (int r = myGridView.Rows.Count - 1; r >= 0; r--)
+                    //rimuovo la row dalla gridview dei promemoria
+                    try
                     {
-                        myGridView.Rows.RemoveAt(r);
+                        // Rows are removed from the last index down to zero, so each RemoveAt leaves
+                        // the indices still to visit unchanged.
+                        for (int r = myGridView.Rows.Count - 1; r >= 0; r--)
+                        {
+                            myGridView.Rows.RemoveAt(r);
+                        }
                     }
+                    catch
+                    { }
                 }
-                catch
-                { }
                 // Activating the note windows brought them forward; this returns focus to the
                 // reminder window.
                 this.Focus();

@@ -27,8 +27,9 @@ namespace Notes {
             Boolean fine=false;
             while (!fine) {
                 try {
-                    unaNota = (Nota)f.Deserialize(flusso);
-                    leNote.AggiungiNota(unaNota);
+                    //un oggetto che non e' una nota si salta, e si legge il seguente
+                    unaNota = f.Deserialize(flusso) as Nota;
+                    if (unaNota != null) leNote.AggiungiNota(unaNota);
                 }
                 catch {
                     fine = true;
