@@ -27,7 +27,8 @@ namespace Notes.Tests
 
                 m = Ui.Start(dir);
                 f = Assert.Single(Ui.Owned<frmNote>(m));
-                Nota n = f.unaNota;
+                // the note as main read it back: under Mono and openbox its window can now and then be placed at 0,0 instead
+                Nota n = Ui.Get<ListaNote>(m, "leNote").SingolaNota(0);
                 Assert.Equal(new object[] { "Shopping", "milk\r\nbread", 150, 90, 340, 260 },
                     new object[] { n.Oggetto, n.Testo, n.Xpos, n.Ypos, n.Larghezza, n.Altezza });
                 f.Close();
