@@ -168,7 +168,6 @@ namespace Notes
         {
             if (ndata == null)
             {
-                ndata = null;
                 ndata = new Nota(NuovoID(), 0, 0, 200, 300, "Subject here...", "Note here...",
                     DateTime.Now, Color.FromArgb(255, 255, 192), Color.FromKnownColor(KnownColor.RoyalBlue), 1.0, false, DateTime.MaxValue);
             }
@@ -368,7 +367,7 @@ namespace Notes
 
                 foreach (int item in lstEmailIds)
                 {
-                    int emailSize = c.GetEmailSize(item);
+                    c.GetEmailSize(item);
 
                     string emailSource;
                     c.GetRawEmail(item, out emailSource);
@@ -387,10 +386,10 @@ namespace Notes
                             }
 
                         }
-                        Nota bimp = new Nota(NuovoID(), left, top, 200, 300,
+                        Nota notaImportata = new Nota(NuovoID(), left, top, 200, 300,
                             msg.GetSubject(emailSource).Replace(settings.SubjectStart, "").Trim(), body.ToString(),
                            Convert.ToDateTime(msg.GetDate(emailSource)), Color.FromArgb(255, 255, 192), Color.FromKnownColor(KnownColor.RoyalBlue), 1.0, false, DateTime.MaxValue);
-                        buildNewNotes(bimp);
+                        buildNewNotes(notaImportata);
                         i++;
                         numImported++;
                         if (i < 6)
