@@ -58,11 +58,11 @@ namespace Notes
             // Convert.ToInt32 whenever a row is used.
             DataTable dt = new DataTable();
             dt.Columns.Add(new DataColumn("ID"));
-            dt.Columns["ID"].DataType = System.Type.GetType("System.String");
+            dt.Columns["ID"].DataType = typeof(string);
             dt.Columns.Add(new DataColumn("Subject"));
-            dt.Columns["Subject"].DataType = System.Type.GetType("System.String");
+            dt.Columns["Subject"].DataType = typeof(string);
             dt.Columns.Add(new DataColumn("Expired"));
-            dt.Columns["Expired"].DataType = System.Type.GetType("System.String");
+            dt.Columns["Expired"].DataType = typeof(string);
             for (int i = 0; i < leNoteScadute.NumeroNote(); i++)
             {
                 DataRow dr = dt.NewRow();
